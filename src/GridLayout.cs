@@ -224,10 +224,169 @@ namespace Android.Support.V7.Widget {
 			static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 			static IntPtr id_ctor_Landroid_support_v7_widget_GridLayout_Spec_Landroid_support_v7_widget_GridLayout_Spec_;
 			/// <summary>
+			/// Copies the source's width and height; both specs are left undefined.
+			/// </summary>
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout.LayoutParams']/constructor[@name='GridLayout.LayoutParams' and count(parameter)=1 and parameter[1][@type='android.view.ViewGroup.LayoutParams']]"
+			[Register (".ctor", "(Landroid/view/ViewGroup$LayoutParams;)V", "")]
+			public unsafe LayoutParams (global::Android.Views.ViewGroup.LayoutParams source) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$LayoutParams;)V", new JValue (source)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$LayoutParams;)V", new JValue (source));
+						return;
+					}
+					if (id_ctor_Landroid_view_ViewGroup_LayoutParams_ == IntPtr.Zero)
+						id_ctor_Landroid_view_ViewGroup_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$LayoutParams;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, new JValue (source)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, new JValue (source));
+				} finally {
+				}
+			}
+
+			/// <summary>
+			/// Copies the source's width, height and margins; both specs are left undefined.
+			/// </summary>
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout.LayoutParams']/constructor[@name='GridLayout.LayoutParams' and count(parameter)=1 and parameter[1][@type='android.view.ViewGroup.MarginLayoutParams']]"
+			[Register (".ctor", "(Landroid/view/ViewGroup$MarginLayoutParams;)V", "")]
+			public unsafe LayoutParams (global::Android.Views.ViewGroup.MarginLayoutParams source) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$MarginLayoutParams;)V", new JValue (source)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$MarginLayoutParams;)V", new JValue (source));
+						return;
+					}
+					if (id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ == IntPtr.Zero)
+						id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$MarginLayoutParams;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, new JValue (source)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, new JValue (source));
+				} finally {
+				}
+			}
+
+			/// <summary>
+			/// Copies the source's size, margins and both specs.
+			/// </summary>
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout.LayoutParams']/constructor[@name='GridLayout.LayoutParams' and count(parameter)=1 and parameter[1][@type='android.support.v7.widget.GridLayout.LayoutParams']]"
+			[Register (".ctor", "(Landroid/support/v7/widget/GridLayout$LayoutParams;)V", "")]
+			public unsafe LayoutParams (global::Android.Support.V7.Widget.GridLayout.LayoutParams source) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v7/widget/GridLayout$LayoutParams;)V", new JValue (source)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v7/widget/GridLayout$LayoutParams;)V", new JValue (source));
+						return;
+					}
+					if (id_ctor_Landroid_support_v7_widget_GridLayout_LayoutParams_ == IntPtr.Zero)
+						id_ctor_Landroid_support_v7_widget_GridLayout_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/widget/GridLayout$LayoutParams;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_widget_GridLayout_LayoutParams_, new JValue (source)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_widget_GridLayout_LayoutParams_, new JValue (source));
+				} finally {
+				}
+			}
+
+			/// <summary>
+			/// Creates layout parameters from a context and an attribute set, which may be null.
+			/// </summary>
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout.LayoutParams']/constructor[@name='GridLayout.LayoutParams' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+			[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+			public unsafe LayoutParams (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+						return;
+					}
+					if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+						id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+				} finally {
+				}
+			}
+
+			/// <summary>
+			/// Creates layout parameters that place a child by its row and column specs.
+			/// </summary>
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout.LayoutParams']/constructor[@name='GridLayout.LayoutParams' and count(parameter)=2 and parameter[1][@type='android.support.v7.widget.GridLayout.Spec'] and parameter[2][@type='android.support.v7.widget.GridLayout.Spec']]"
+			[Register (".ctor", "(Landroid/support/v7/widget/GridLayout$Spec;Landroid/support/v7/widget/GridLayout$Spec;)V", "")]
+			public unsafe LayoutParams (global::Android.Support.V7.Widget.GridLayout.Spec rowSpec, global::Android.Support.V7.Widget.GridLayout.Spec columnSpec) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v7/widget/GridLayout$Spec;Landroid/support/v7/widget/GridLayout$Spec;)V", new JValue (rowSpec), new JValue (columnSpec)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v7/widget/GridLayout$Spec;Landroid/support/v7/widget/GridLayout$Spec;)V", new JValue (rowSpec), new JValue (columnSpec));
+						return;
+					}
+					if (id_ctor_Landroid_support_v7_widget_GridLayout_Spec_Landroid_support_v7_widget_GridLayout_Spec_ == IntPtr.Zero)
+						id_ctor_Landroid_support_v7_widget_GridLayout_Spec_Landroid_support_v7_widget_GridLayout_Spec_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/widget/GridLayout$Spec;Landroid/support/v7/widget/GridLayout$Spec;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_widget_GridLayout_Spec_Landroid_support_v7_widget_GridLayout_Spec_, new JValue (rowSpec), new JValue (columnSpec)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_widget_GridLayout_Spec_Landroid_support_v7_widget_GridLayout_Spec_, new JValue (rowSpec), new JValue (columnSpec));
+				} finally {
+				}
+			}
+
+			/// <summary>
 			/// Cached method ID of the no-argument Java constructor; only the exact-type path reads
 			/// it.
 			/// </summary>
 			static IntPtr id_ctor;
+			/// <summary>
+			/// Replaces both specs with copies aligned by the given gravity bits.
+			/// </summary>
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout.LayoutParams']/method[@name='setGravity' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setGravity", "(I)V", "GetSetGravity_IHandler")]
+			public unsafe virtual void SetGravity (int gravity)
+			{
+				if (id_setGravity_I == IntPtr.Zero)
+					id_setGravity_I = JNIEnv.GetMethodID (class_ref, "setGravity", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setGravity_I, new JValue (gravity));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGravity", "(I)V"), new JValue (gravity));
+				} finally {
+				}
+			}
+
 			static IntPtr id_setGravity_I;
 			/// <summary>
 			/// Holds the callback delegate once GetSetGravity_IHandler has made it, so the same
@@ -1270,6 +1429,25 @@ namespace Android.Support.V7.Widget {
 		}
 #pragma warning restore 0169
 
+		/// <summary>
+		/// Lays out the children within the given bounds; Java's layout pass calls it.
+		/// </summary>
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout']/method[@name='onLayout' and count(parameter)=5 and parameter[1][@type='boolean'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override unsafe void OnLayout (bool changed, int left, int top, int right, int bottom)
+		{
+			if (id_onLayout_ZIIII == IntPtr.Zero)
+				id_onLayout_ZIIII = JNIEnv.GetMethodID (class_ref, "onLayout", "(ZIIII)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLayout_ZIIII, new JValue (changed), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayout", "(ZIIII)V"), new JValue (changed), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
+			} finally {
+			}
+		}
+
 		static IntPtr id_onLayout_ZIIII;
 		/// <summary>
 		/// Cached callback for Java's onLayout, created by GetOnLayout_ZIIIIHandler.
@@ -1340,6 +1518,22 @@ namespace Android.Support.V7.Widget {
 		}
 
 		/// <summary>
+		/// Makes a spec of size one from a start, an alignment and a weight.
+		/// </summary>
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout']/method[@name='spec' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='android.support.v7.widget.GridLayout.Alignment'] and parameter[3][@type='float']]"
+		[Register ("spec", "(ILandroid/support/v7/widget/GridLayout$Alignment;F)Landroid/support/v7/widget/GridLayout$Spec;", "")]
+		public static unsafe GridLayout.Spec InvokeSpec (int start, GridLayout.Alignment alignment, float weight)
+		{
+			if (id_spec_ILandroid_support_v7_widget_GridLayout_Alignment_F == IntPtr.Zero)
+				id_spec_ILandroid_support_v7_widget_GridLayout_Alignment_F = JNIEnv.GetStaticMethodID (class_ref, "spec", "(ILandroid/support/v7/widget/GridLayout$Alignment;F)Landroid/support/v7/widget/GridLayout$Spec;");
+			try {
+
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.GridLayout.Spec> (JNIEnv.CallStaticObjectMethod  (class_ref, id_spec_ILandroid_support_v7_widget_GridLayout_Alignment_F, new JValue (start), new JValue (alignment), new JValue (weight)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		/// <summary>
 		/// Method ID for spec(int, float), the start-and-weight factory.
 		/// </summary>
 		static IntPtr id_spec_IF;
@@ -1396,6 +1590,22 @@ namespace Android.Support.V7.Widget {
 				// Start, size and alignment are marshalled in order; the wrapper takes over the
 				// returned reference.
 				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.GridLayout.Spec> (JNIEnv.CallStaticObjectMethod  (class_ref, id_spec_IILandroid_support_v7_widget_GridLayout_Alignment_, new JValue (start), new JValue (size), new JValue (alignment)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// Makes a spec from a start, a size, an alignment and a weight.
+		/// </summary>
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout']/method[@name='spec' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='android.support.v7.widget.GridLayout.Alignment'] and parameter[4][@type='float']]"
+		[Register ("spec", "(IILandroid/support/v7/widget/GridLayout$Alignment;F)Landroid/support/v7/widget/GridLayout$Spec;", "")]
+		public static unsafe GridLayout.Spec InvokeSpec (int start, int size, GridLayout.Alignment alignment, float weight)
+		{
+			if (id_spec_IILandroid_support_v7_widget_GridLayout_Alignment_F == IntPtr.Zero)
+				id_spec_IILandroid_support_v7_widget_GridLayout_Alignment_F = JNIEnv.GetStaticMethodID (class_ref, "spec", "(IILandroid/support/v7/widget/GridLayout$Alignment;F)Landroid/support/v7/widget/GridLayout$Spec;");
+			try {
+
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.GridLayout.Spec> (JNIEnv.CallStaticObjectMethod  (class_ref, id_spec_IILandroid_support_v7_widget_GridLayout_Alignment_F, new JValue (start), new JValue (size), new JValue (alignment), new JValue (weight)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
