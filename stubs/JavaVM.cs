@@ -24,7 +24,7 @@ namespace Android.Runtime {
 	/// A field; a static one holds its value here, an instance field's value lives in each object.
 	/// </summary>
 	class JavaField {
-		public string Name, Signature;
+		public string Name;
 		public bool IsStatic;
 		public object Value;
 		public IntPtr Id;
@@ -46,7 +46,7 @@ namespace Android.Runtime {
 
 		public void Field (string name, string sig, bool isStatic = false, object value = null)
 		{
-			var field = new JavaField { Name = name, Signature = sig, IsStatic = isStatic, Value = value };
+			var field = new JavaField { Name = name, IsStatic = isStatic, Value = value };
 			field.Id = JavaVM.Add (field);
 			fields [name + sig] = field;
 		}
