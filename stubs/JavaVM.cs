@@ -183,12 +183,13 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
-		/// A body that calls the n_ method behind the connector with (jnienv, this, arguments...).
+		/// A body that calls the n_ method behind the connector with (jnienv, this, arguments...);
+		/// what the managed override throws reaches the Java caller as it is.
 		/// </summary>
 		static Func<JavaObject, JValue[], object> Connect (Type declaring, string connector)
 		{
 			var handler = (Delegate) declaring.GetMethod (connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
-			return (self, args) => handler.DynamicInvoke (new object [] { IntPtr.Zero, self.Handle }.Concat (args.Select (a => a.Value)).ToArray ());
+			return (self, args) => handler.Method.Invoke (handler.Target, BindingFlags.DoNotWrapExceptions, null, new object [] { IntPtr.Zero, self.Handle }.Concat (args.Select (a => a.Value)).ToArray (), null);
 		}
 
 		public static void Bind (IntPtr handle, Java.Lang.Object peer)

@@ -26,6 +26,8 @@ namespace GridLayout.Tests {
 
 		protected override void OnLayout (bool changed, int left, int top, int right, int bottom)
 		{
+			if (right < left)
+				throw new ArgumentOutOfRangeException (nameof (right));
 			Calls.Add ($"layout {changed} {left} {top} {right} {bottom}");
 			base.OnLayout (changed, left, top, right, bottom);
 		}
@@ -212,6 +214,7 @@ namespace GridLayout.Tests {
 			var grid = new SubGrid (context);
 			JavaCall (grid, "android/support/v7/widget/GridLayout", "onLayout", "(ZIIII)V", new JValue (true), new JValue (1), new JValue (2), new JValue (30), new JValue (40));
 			Assert.Equal (new [] { "layout True 1 2 30 40" }, grid.Calls);
+			Assert.Throws<ArgumentOutOfRangeException> (() => JavaCall (grid, "android/support/v7/widget/GridLayout", "onLayout", "(ZIIII)V", new JValue (false), new JValue (9), new JValue (0), new JValue (1), new JValue (0)));
 		}
 
 		[Fact]
