@@ -58,7 +58,7 @@ namespace Android.Support.V7.Widget {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v7.widget']/class[@name='GridLayout.LayoutParams']"
 		[global::Android.Runtime.Register ("android/support/v7/widget/GridLayout$LayoutParams", DoNotGenerateAcw=true)]
-		public partial class LayoutParams : global::Android.Views.ViewGroup.MarginLayoutParams {
+		public new partial class LayoutParams : global::Android.Views.ViewGroup.MarginLayoutParams {
 			/// <summary>
 			/// JNI field ID for the Java columnSpec field, zero until the first get or set. Field
 			/// IDs belong to the class and not to an instance, so one static value serves every
