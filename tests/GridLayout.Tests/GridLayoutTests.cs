@@ -49,15 +49,15 @@ namespace GridLayout.Tests {
 		/// <summary>
 		/// What a Java caller does: a virtual call found by name and signature on the object's class.
 		/// </summary>
-		static IntPtr JavaCall (Java.Lang.Object target, string className, string name, string sig, params JValue[] args)
+		static int JavaCall (Java.Lang.Object target, string className, string name, string sig, params JValue[] args)
 		{
 			IntPtr cls = IntPtr.Zero;
 			IntPtr method = JNIEnv.GetMethodID (JNIEnv.FindClass (className, ref cls), name, sig);
 			if (sig.EndsWith ("V")) {
 				JNIEnv.CallVoidMethod (target.Handle, method, args);
-				return IntPtr.Zero;
+				return 0;
 			}
-			return (IntPtr) JNIEnv.CallIntMethod (target.Handle, method, args);
+			return JNIEnv.CallIntMethod (target.Handle, method, args);
 		}
 
 		static void AssertAbsolute (Grid.Alignment horizontal, Grid.Alignment vertical, Grid.Spec spec)
@@ -222,7 +222,7 @@ namespace GridLayout.Tests {
 		{
 			var grid = new SubGrid (context);
 			JavaCall (grid, "android/support/v7/widget/GridLayout", "setColumnCount", "(I)V", new JValue (5));
-			Assert.Equal (5, (int) JavaCall (grid, "android/support/v7/widget/GridLayout", "getColumnCount", "()I"));
+			Assert.Equal (5, JavaCall (grid, "android/support/v7/widget/GridLayout", "getColumnCount", "()I"));
 			Assert.Equal (new [] { "set 5", "get" }, grid.Calls);
 
 			var plain = new Grid (context);
